@@ -21,7 +21,7 @@ namespace Chapter1_9WPFApplication
         /// </summary>
         private void button_Click(object sender, RoutedEventArgs e)
         {
-            myLabel.Content = "Hell World";
+            myLabel.Content = "Hello World";
         }
     }
 }
