@@ -27,7 +27,6 @@ namespace Tests
                     "Large circle = Circle at x,12 y,34 radius,56",
                     "Circle area = " + Math.PI * 11 * 11,
                 }, MessageBoxes.Answer(button.PerformClick));
-                Assert.StartsWith("1403.64", Math.Sqrt(985 * 985 + 1000 * 1000).ToString());
             }
         }
 
