@@ -31,6 +31,12 @@ namespace Tests
         }
 
         [Fact]
+        public void DistanceToOriginHoldsForCoordinatesWhoseSquaresPassIntMaxValue()
+        {
+            Assert.Equal(50000, Calculate.DistanceToOrigin(30000, 40000));
+        }
+
+        [Fact]
         public void RadiusSetterIgnoresANegativeValueWhileTheConstructorKeepsIt()
         {
             Circle circle = new Circle(1, 2, -3);

@@ -49,6 +49,71 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void AReadThatFailsStillClosesTheResponse()
+        {
+            WebRequest.RegisterPrefix("http://www.publisher.example/", new FailingSite());
+            FailingSite.Response = new BrokenResponse();
+            try
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    Assert.Throws<IOException>(() => ((Button)form.Controls["btnWebRequest"]).PerformClick());
+                }
+                Assert.True(FailingSite.Response.Closed);
+            }
+            finally
+            {
+                FailingSite.Response = null;
+            }
+        }
+
+        /// <summary>
+        /// Answers the publisher's address with a response whose body breaks off, while
+        /// Response is set; otherwise makes the usual request.
+        /// </summary>
+        class FailingSite : IWebRequestCreate
+        {
+            public static BrokenResponse Response;
+
+            public WebRequest Create(Uri uri)
+            {
+                return Response == null ? WebRequest.CreateDefault(uri) : new Request();
+            }
+
+            class Request : WebRequest
+            {
+                public override WebResponse GetResponse()
+                {
+                    return Response;
+                }
+            }
+        }
+
+        class BrokenResponse : WebResponse
+        {
+            public bool Closed;
+
+            public override Stream GetResponseStream()
+            {
+                return new BrokenStream();
+            }
+
+            public override void Close()
+            {
+                Closed = true;
+            }
+        }
+
+        class BrokenStream : MemoryStream
+        {
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                throw new IOException("The connection was closed while the body was read.");
+            }
+        }
+
         static bool Listening(int port)
         {
             try

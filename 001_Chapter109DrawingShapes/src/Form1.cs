@@ -162,6 +162,9 @@ namespace Chapter10_9DrawingShapes
             // shape is only outlined. It starts at y = 100, just below the largest possible shape
             // (99), so the two never overlap.
             g.DrawString(title + intXDimension + "," + intYDimension, drawingFont, brush, 0, 100);
+            redPen.Dispose();
+            brush.Dispose();
+            drawingFont.Dispose();
 
             // Runs after drawing, so the base class raises Paint afterwards and Form1_Paint is
             // called with the shape already on screen.

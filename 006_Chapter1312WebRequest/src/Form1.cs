@@ -18,14 +18,21 @@ namespace Chapter13_12WebRequest
             // Blocks the UI thread until the server answers; a network failure or error status
             // code throws WebException.
             WebResponse AnswerPage = HomePage.GetResponse();
-            // Display contents of web-page in a console 
-            System.IO.Stream streamWithContent = AnswerPage.GetResponseStream();
-            System.IO.StreamReader read = new System.IO.StreamReader(streamWithContent);
-            string outputString = read.ReadToEnd();
-            Console.WriteLine(outputString);
-            // Closing the reader also closes the response stream it wraps.
-            read.Close(); // Close StreamReader
-            AnswerPage.Close(); //Close WebResponse
+            try
+            {
+                // Display contents of web-page in a console 
+                System.IO.Stream streamWithContent = AnswerPage.GetResponseStream();
+                System.IO.StreamReader read = new System.IO.StreamReader(streamWithContent);
+                string outputString = read.ReadToEnd();
+                Console.WriteLine(outputString);
+                // Closing the reader also closes the response stream it wraps.
+                read.Close(); // Close StreamReader
+            }
+            finally
+            {
+                // Also closes the response stream when reading it failed.
+                AnswerPage.Close(); //Close WebResponse
+            }
         }
     }
 }
