@@ -1,3 +1,5 @@
+using System;
+
 namespace Chapter8_2OOP1
 {
     /// <summary>
@@ -44,7 +46,7 @@ namespace Chapter8_2OOP1
         public double Area()  // new function. This is the method 
         {
             //calculations
-            return 3.141592653589793 * Radius * Radius;  // could have also just done _radius * _radius, it's the same as Radius
+            return Math.PI * Radius * Radius;  // could have also just done _radius * _radius, it's the same as Radius
         }
         public override string ToString()  // overrides the ToString function inherited from Point
         {  
