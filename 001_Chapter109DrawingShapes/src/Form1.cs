@@ -25,7 +25,7 @@ namespace Chapter10_9DrawingShapes
             Graphics g = e.Graphics;
 
             // Starts as blue, but the switch below always replaces this colour.
-            Pen redPen = new Pen(Color.Blue);
+            Pen pen = new Pen(Color.Blue);
             SolidBrush brush = new SolidBrush(Color.Red);
 
             Font drawingFont = new Font("Arial", 12);
@@ -70,25 +70,25 @@ namespace Chapter10_9DrawingShapes
             {
                 case 0:
                     {
-                        redPen.Color = Color.DarkOrchid;
+                        pen.Color = Color.DarkOrchid;
                         break;
                     }
 
                 case 1:
                     {
-                        redPen.Color = Color.Tomato;
+                        pen.Color = Color.Tomato;
                         break;
                     }
 
                 case 2:
                     {
-                        redPen.Color = Color.Peru;
+                        pen.Color = Color.Peru;
                         break;
                     }
 
                 case 3:
                     {
-                        redPen.Color = Color.AliceBlue;
+                        pen.Color = Color.AliceBlue;
                         break;
                     }
             }
@@ -105,14 +105,14 @@ namespace Chapter10_9DrawingShapes
             {
                 case 0:
                     {
-                        g.DrawLine(redPen, 0, 0, intXDimension, intYDimension);
+                        g.DrawLine(pen, 0, 0, intXDimension, intYDimension);
                         title = "Line to ";
                         break;
                     }
 
                 case 1:
                     {
-                        g.DrawRectangle(redPen, 0, 0, intXDimension, intYDimension);
+                        g.DrawRectangle(pen, 0, 0, intXDimension, intYDimension);
                         title = "Rectangle ";
                         break;
                     }
@@ -126,7 +126,7 @@ namespace Chapter10_9DrawingShapes
 
                 case 3:
                     {
-                        g.DrawEllipse(redPen, 0, 0, intXDimension, intYDimension);
+                        g.DrawEllipse(pen, 0, 0, intXDimension, intYDimension);
                         title = "Ellipse to ";
                         break;
                     }
@@ -142,7 +142,7 @@ namespace Chapter10_9DrawingShapes
                     {
                         // A square reuses the X size for both sides, so the Y value in the caption
                         // has no effect on the drawn shape.
-                        g.DrawRectangle(redPen, 0, 0, intXDimension, intXDimension);
+                        g.DrawRectangle(pen, 0, 0, intXDimension, intXDimension);
                         title = "Square to ";
                         break;
                     }
@@ -151,7 +151,7 @@ namespace Chapter10_9DrawingShapes
                     {
                         // Both diameters use the X size, as for the square, so the caption's Y
                         // value is not drawn.
-                        g.DrawEllipse(redPen, 0, 0, intXDimension, intXDimension);
+                        g.DrawEllipse(pen, 0, 0, intXDimension, intXDimension);
                         title = "Circle to ";
                         break;
                     }      
@@ -162,7 +162,7 @@ namespace Chapter10_9DrawingShapes
             // shape is only outlined. It starts at y = 100, just below the largest possible shape
             // (99), so the two never overlap.
             g.DrawString(title + intXDimension + "," + intYDimension, drawingFont, brush, 0, 100);
-            redPen.Dispose();
+            pen.Dispose();
             brush.Dispose();
             drawingFont.Dispose();
 
